@@ -68,7 +68,6 @@ namespace msg2eml
             // 
             // AboutBox1
             // 
-            this.AcceptButton = this.OKButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(326, 150);
@@ -76,11 +75,7 @@ namespace msg2eml
             this.Controls.Add(this.LabelDescription);
             this.Controls.Add(this.LabelVersion);
             this.Controls.Add(this.LabelTitle);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "AboutBox1";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "About";
             this.ResumeLayout(false);
 
