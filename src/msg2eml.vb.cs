@@ -40,9 +40,13 @@ namespace msg2eml
 					if (n != null && Operators.CompareString(n.ToString(), "MSG to EML", false) == 0)
 					{
 						sk0.SetValue("DisplayIcon", iconFileName);
+						sk0.Close();
+						rk.Close();
 						return;
 					}
+					sk0.Close();
 				}
+				rk.Close();
 			}
 			catch (Exception ex)
 			{
@@ -72,6 +76,7 @@ namespace msg2eml
 			int i;
 			string[] filesList = new string[100001];
 			long j;
+			StreamReader sr = null;
 
 			if (TextBox1.Text.Contains("\""))
 			{
@@ -108,7 +113,7 @@ namespace msg2eml
 
 			try
 			{
-				StreamReader sr = new StreamReader("msg2eml.log");
+				sr = new StreamReader("msg2eml.log");
 				while (sr.Peek() != -1)
 				{
 					filesList[Convert.ToInt32(contor)] = sr.ReadLine();
@@ -120,7 +125,7 @@ namespace msg2eml
 				TextBox2.Refresh();
 				if (contor != 0)
 				{
-					ProgressBar1.Step = Convert.ToInt32(Math.Round(1000.0 / contor));
+					ProgressBar1.Step = Convert.ToInt32(Math.Ceiling(1000.0 / contor));
 					for (j = 1; j <= contor; j++)
 					{
 						destinationfile = filesList[Convert.ToInt32(j)].Substring(0, filesList[Convert.ToInt32(j)].Length - 4) + ".eml";
@@ -145,6 +150,8 @@ namespace msg2eml
 			}
 			catch (Exception ex)
 			{
+				if (sr != null)
+					sr.Close();
 				TextBox2.Text = "Error number Ex01";
 			}
 
@@ -188,6 +195,7 @@ namespace msg2eml
 			{
 				Application.DoEvents();
 			}
+			oProcess.Close();
 		}
 
 		public void melrilio_launched()
@@ -198,6 +206,7 @@ namespace msg2eml
 			{
 				//sreates an instance of the streamreader and specify the file to read
 				objReader = new StreamReader("launched.log");
+				objReader.Close();
 			}
 			catch (Exception ex)
 			{
