@@ -116,7 +116,7 @@ namespace msg2eml
 				sr = new StreamReader("msg2eml.log");
 				while (sr.Peek() != -1)
 				{
-					filesList[Convert.ToInt32(contor)] = sr.ReadLine();
+					filesList[contor] = sr.ReadLine();
 					contor = contor + 1;
 				}
 				contor = contor - 1;
@@ -128,10 +128,10 @@ namespace msg2eml
 					ProgressBar1.Step = Convert.ToInt32(Math.Ceiling(1000.0 / contor));
 					for (j = 1; j <= contor; j++)
 					{
-						destinationfile = filesList[Convert.ToInt32(j)].Substring(0, filesList[Convert.ToInt32(j)].Length - 4) + ".eml";
+						destinationfile = filesList[j].Substring(0, filesList[j].Length - 4) + ".eml";
 						ListBox1.Items.Add(destinationfile);
 						ListBox1.Refresh();
-						command = "/c msgtool.exe -c \"" + filesList[Convert.ToInt32(j)] + "\" > \"" + destinationfile + "\"";
+						command = "/c msgtool.exe -c \"" + filesList[j] + "\" > \"" + destinationfile + "\"";
 						proceseaza("cmd", command);
 						ProgressBar1.PerformStep();
 					}
