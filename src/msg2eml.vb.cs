@@ -37,7 +37,7 @@ namespace msg2eml
 				{
 					sk0 = rk.OpenSubKey(st[k], true);
 					n = sk0.GetValue("DisplayName");
-					if (n != null && Operators.CompareString(n.ToString(), "MSG to EML", false) == 0)
+					if (n != null && n.ToString() == "MSG to EML")
 					{
 						sk0.SetValue("DisplayIcon", iconFileName);
 						sk0.Close();
