@@ -55,15 +55,13 @@ namespace msg2eml
 
 		private void Button1_Click(object sender, System.EventArgs e)
 		{
-			FolderBrowserDialog fbd = FolderBrowserDialog1;
-			fbd.RootFolder = Environment.SpecialFolder.Desktop;
-			fbd.SelectedPath = "";
-			fbd.Description = "Select the source directory";
-			if (fbd.ShowDialog() == DialogResult.OK)
+			FolderBrowserDialog1.RootFolder = Environment.SpecialFolder.Desktop;
+			FolderBrowserDialog1.SelectedPath = "";
+			FolderBrowserDialog1.Description = "Select the source directory";
+			if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
 			{
-				TextBox1.Text = fbd.SelectedPath;
+				TextBox1.Text = FolderBrowserDialog1.SelectedPath;
 			}
-			fbd = null;
 
 		}
 
